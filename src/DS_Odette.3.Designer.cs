@@ -393,8 +393,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.OdetteRowChanged != null)) {
-                    this.OdetteRowChanged(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
+                if ((this.odetteRowChanged != null)) {
+                    this.odetteRowChanged(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
                 }
             }
             
@@ -402,8 +402,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.OdetteRowChanging != null)) {
-                    this.OdetteRowChanging(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
+                if ((this.odetteRowChanging != null)) {
+                    this.odetteRowChanging(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
                 }
             }
             
@@ -411,8 +411,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.OdetteRowDeleted != null)) {
-                    this.OdetteRowDeleted(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
+                if ((this.odetteRowDeleted != null)) {
+                    this.odetteRowDeleted(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
                 }
             }
             
@@ -420,8 +420,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.OdetteRowDeleting != null)) {
-                    this.OdetteRowDeleting(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
+                if ((this.odetteRowDeleting != null)) {
+                    this.odetteRowDeleting(this, new OdetteRowChangeEvent(((OdetteRow)(e.Row)), e.Action));
                 }
             }
             

@@ -339,11 +339,12 @@ namespace IxlaTor
             // ciclo stampe
             if (totUdc > 0)
             {
+                answ = true;
                 foreach (DS_Odette.OdetteRow rw in dtStAr)
                 {
                     // Each label is printed on its own; one failed print is logged inside and does
                     // not stop the rest.
-                    stampaEtichettaOdette(rw.CampoUDC, printerName);
+                    answ &= stampaEtichettaOdette(rw.CampoUDC, printerName);
                 }
             }
             else
@@ -351,7 +352,6 @@ namespace IxlaTor
                 logger.lg.scriviLog(String.Format("Attenzione: non ho trovaot etichette odette valide per la lista di prelievo {0}", CodLista), tipoLog.ERRORE);
             }
 
-            // Always returns false, whatever the single prints return.
             return answ;
         }
 
