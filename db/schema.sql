@@ -250,7 +250,8 @@ CREATE TABLE BORI202J (
     PRIMARY KEY (CDMFS, GRBOS, DTBOS, NRBOS, CDARS, NRRGS)
 );
 CREATE TABLE AS400.BORI202J LIKE BORI202J;
--- label fields CampoN_1 (caption) .. CampoN_5 (TEXT: 86 VARCHAR columns pass the row size), and the bill, pick list and quantity the label was made from
+-- label fields CampoN_1 (caption) .. CampoN_5 (TEXT, as 86 VARCHAR columns would pass the row size limit),
+-- and the bill, pick list and quantity the label was made from
 CREATE TABLE Odette (
     CampoUDC VARCHAR(50) NOT NULL PRIMARY KEY,
     Campo1_1 TEXT NOT NULL DEFAULT '', Campo1_2 TEXT NOT NULL DEFAULT '', Campo1_3 TEXT NOT NULL DEFAULT '', Campo1_4 TEXT NOT NULL DEFAULT '', Campo1_5 TEXT NOT NULL DEFAULT '',

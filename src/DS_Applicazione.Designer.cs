@@ -8,7 +8,7 @@ namespace IxlaTor {
     ///</summary>
     public partial class DS_Applicazione : global::System.Data.DataSet {
         
-        public partial class AnagImpiantiDataTable : global::System.Data.TypedTableBase<AnagImpiantiRow> {
+        public partial class AnagImpiantiDataTable : typedTable<AnagImpiantiRow> {
             
             public AnagImpiantiDataTable() {
                 this.TableName = "AnagImpianti";
@@ -19,18 +19,8 @@ namespace IxlaTor {
                 this.Columns.Add("TipoLinea", typeof(string));
             }
             
-            public AnagImpiantiRow this[int index] {
-                get {
-                    return ((AnagImpiantiRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagImpiantiRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagImpiantiRow);
             }
         }
         
@@ -71,7 +61,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagBilanceDataTable : global::System.Data.TypedTableBase<AnagBilanceRow> {
+        public partial class AnagBilanceDataTable : typedTable<AnagBilanceRow> {
             
             public AnagBilanceDataTable() {
                 this.TableName = "AnagBilance";
@@ -80,18 +70,8 @@ namespace IxlaTor {
                 this.Columns.Add("CodCS", typeof(string));
             }
             
-            public AnagBilanceRow this[int index] {
-                get {
-                    return ((AnagBilanceRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagBilanceRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagBilanceRow);
             }
         }
         
@@ -123,7 +103,7 @@ namespace IxlaTor {
         /// <summary>
         ///Containers (UDC) with their part, customer and plant.
         ///</summary>
-        public partial class ElencoCartelliniDataTable : global::System.Data.TypedTableBase<ElencoCartelliniRow> {
+        public partial class ElencoCartelliniDataTable : typedTable<ElencoCartelliniRow> {
             
             public ElencoCartelliniDataTable() {
                 this.TableName = "ElencoCartellini";
@@ -139,7 +119,7 @@ namespace IxlaTor {
                 this.Columns.Add("DescImpianto", typeof(string));
                 this.Columns.Add("CodStampo", typeof(string));
                 this.Columns.Add("Figura", typeof(string));
-                this.Columns.Add("DataFus", typeof(System.DateTime));
+                this.Columns.Add("DataFus", typeof(global::System.DateTime));
                 this.Columns.Add("TurnoFus", typeof(int));
                 this.Columns.Add("CodImballo", typeof(string));
                 this.Columns.Add("CodSoggetto", typeof(string));
@@ -150,22 +130,12 @@ namespace IxlaTor {
                 this.Columns.Add("IdxPosizione", typeof(int));
                 this.Columns.Add("PesoTot", typeof(double));
                 this.Columns.Add("PesoCad", typeof(double));
-                this.Columns.Add("CreateDate", typeof(System.DateTime));
-                this.Columns.Add("ModDate", typeof(System.DateTime));
-            }
-            
-            public ElencoCartelliniRow this[int index] {
-                get {
-                    return ((ElencoCartelliniRow)(this.Rows[index]));
-                }
+                this.Columns.Add("CreateDate", typeof(global::System.DateTime));
+                this.Columns.Add("ModDate", typeof(global::System.DateTime));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ElencoCartelliniRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(ElencoCartelliniRow);
             }
         }
         
@@ -326,7 +296,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagTipoDichiarazDataTable : global::System.Data.TypedTableBase<AnagTipoDichiarazRow> {
+        public partial class AnagTipoDichiarazDataTable : typedTable<AnagTipoDichiarazRow> {
             
             public AnagTipoDichiarazDataTable() {
                 this.TableName = "AnagTipoDichiaraz";
@@ -334,18 +304,8 @@ namespace IxlaTor {
                 this.Columns.Add("DescrTipoDichiaraz", typeof(string));
             }
             
-            public AnagTipoDichiarazRow this[int index] {
-                get {
-                    return ((AnagTipoDichiarazRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagTipoDichiarazRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagTipoDichiarazRow);
             }
         }
         
@@ -368,7 +328,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagStatiProdottoDataTable : global::System.Data.TypedTableBase<AnagStatiProdottoRow> {
+        public partial class AnagStatiProdottoDataTable : typedTable<AnagStatiProdottoRow> {
             
             public AnagStatiProdottoDataTable() {
                 this.TableName = "AnagStatiProdotto";
@@ -376,18 +336,8 @@ namespace IxlaTor {
                 this.Columns.Add("DescStato", typeof(string));
             }
             
-            public AnagStatiProdottoRow this[int index] {
-                get {
-                    return ((AnagStatiProdottoRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagStatiProdottoRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagStatiProdottoRow);
             }
         }
         
@@ -410,7 +360,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagImballiDataTable : global::System.Data.TypedTableBase<AnagImballiRow> {
+        public partial class AnagImballiDataTable : typedTable<AnagImballiRow> {
             
             public AnagImballiDataTable() {
                 this.TableName = "AnagImballi";
@@ -419,18 +369,8 @@ namespace IxlaTor {
                 this.Columns.Add("ClasseArticolo", typeof(string));
             }
             
-            public AnagImballiRow this[int index] {
-                get {
-                    return ((AnagImballiRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagImballiRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagImballiRow);
             }
         }
         
@@ -462,17 +402,17 @@ namespace IxlaTor {
         /// <summary>
         ///Parts in production by plant and mould.
         ///</summary>
-        public partial class v_ArtInProdDataTable : global::System.Data.TypedTableBase<v_ArtInProdRow> {
+        public partial class v_ArtInProdDataTable : typedTable<v_ArtInProdRow> {
             
             public v_ArtInProdDataTable() {
                 this.TableName = "v_ArtInProd";
                 this.Columns.Add("CodImpianto", typeof(string));
                 this.Columns.Add("CodStampo", typeof(string));
                 this.Columns.Add("NumStampate", typeof(decimal));
-                this.Columns.Add("DataInizio", typeof(System.DateTime));
+                this.Columns.Add("DataInizio", typeof(global::System.DateTime));
                 this.Columns.Add("TurnoInizio", typeof(string));
-                this.Columns.Add("InizioValidita", typeof(System.DateTime));
-                this.Columns.Add("FineValidita", typeof(System.DateTime));
+                this.Columns.Add("InizioValidita", typeof(global::System.DateTime));
+                this.Columns.Add("FineValidita", typeof(global::System.DateTime));
                 this.Columns.Add("NumFigure", typeof(decimal));
                 this.Columns.Add("CodCliente", typeof(string));
                 this.Columns.Add("RagSociale", typeof(string));
@@ -486,18 +426,8 @@ namespace IxlaTor {
                 this.Columns.Add("Esponente", typeof(string));
             }
             
-            public v_ArtInProdRow this[int index] {
-                get {
-                    return ((v_ArtInProdRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_ArtInProdRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_ArtInProdRow);
             }
         }
         
@@ -616,7 +546,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagCompanySitoDataTable : global::System.Data.TypedTableBase<AnagCompanySitoRow> {
+        public partial class AnagCompanySitoDataTable : typedTable<AnagCompanySitoRow> {
             
             public AnagCompanySitoDataTable() {
                 this.TableName = "AnagCompanySito";
@@ -627,18 +557,8 @@ namespace IxlaTor {
                 this.Columns.Add("DescSito", typeof(string));
             }
             
-            public AnagCompanySitoRow this[int index] {
-                get {
-                    return ((AnagCompanySitoRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagCompanySitoRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagCompanySitoRow);
             }
         }
         
@@ -679,7 +599,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagClientiDataTable : global::System.Data.TypedTableBase<AnagClientiRow> {
+        public partial class AnagClientiDataTable : typedTable<AnagClientiRow> {
             
             public AnagClientiDataTable() {
                 this.TableName = "AnagClienti";
@@ -687,18 +607,8 @@ namespace IxlaTor {
                 this.Columns.Add("RagSociale", typeof(string));
             }
             
-            public AnagClientiRow this[int index] {
-                get {
-                    return ((AnagClientiRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagClientiRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagClientiRow);
             }
         }
         
@@ -721,7 +631,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagOperatoriDataTable : global::System.Data.TypedTableBase<AnagOperatoriRow> {
+        public partial class AnagOperatoriDataTable : typedTable<AnagOperatoriRow> {
             
             public AnagOperatoriDataTable() {
                 this.TableName = "AnagOperatori";
@@ -736,18 +646,8 @@ namespace IxlaTor {
                 this.Columns.Add("Nome", typeof(string));
             }
             
-            public AnagOperatoriRow this[int index] {
-                get {
-                    return ((AnagOperatoriRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagOperatoriRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagOperatoriRow);
             }
         }
         
@@ -812,7 +712,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagParticolariDataTable : global::System.Data.TypedTableBase<AnagParticolariRow> {
+        public partial class AnagParticolariDataTable : typedTable<AnagParticolariRow> {
             
             public AnagParticolariDataTable() {
                 this.TableName = "AnagParticolari";
@@ -820,18 +720,8 @@ namespace IxlaTor {
                 this.Columns.Add("CodFamiglia", typeof(string));
             }
             
-            public AnagParticolariRow this[int index] {
-                get {
-                    return ((AnagParticolariRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagParticolariRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagParticolariRow);
             }
         }
         
@@ -854,7 +744,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class AnagFamiglieDataTable : global::System.Data.TypedTableBase<AnagFamiglieRow> {
+        public partial class AnagFamiglieDataTable : typedTable<AnagFamiglieRow> {
             
             public AnagFamiglieDataTable() {
                 this.TableName = "AnagFamiglie";
@@ -862,18 +752,8 @@ namespace IxlaTor {
                 this.Columns.Add("DescFamiglia", typeof(string));
             }
             
-            public AnagFamiglieRow this[int index] {
-                get {
-                    return ((AnagFamiglieRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnagFamiglieRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(AnagFamiglieRow);
             }
         }
         
@@ -899,7 +779,7 @@ namespace IxlaTor {
         /// <summary>
         ///Windows user of each badge code (CodSoggetto).
         ///</summary>
-        public partial class Soggetti2UtenteDataTable : global::System.Data.TypedTableBase<Soggetti2UtenteRow> {
+        public partial class Soggetti2UtenteDataTable : typedTable<Soggetti2UtenteRow> {
             
             public Soggetti2UtenteDataTable() {
                 this.TableName = "Soggetti2Utente";
@@ -908,18 +788,8 @@ namespace IxlaTor {
                 this.Columns.Add("USER_NAME", typeof(string));
             }
             
-            public Soggetti2UtenteRow this[int index] {
-                get {
-                    return ((Soggetti2UtenteRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Soggetti2UtenteRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(Soggetti2UtenteRow);
             }
         }
         
@@ -948,7 +818,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class v_specParticolariDataTable : global::System.Data.TypedTableBase<v_specParticolariRow> {
+        public partial class v_specParticolariDataTable : typedTable<v_specParticolariRow> {
             
             public v_specParticolariDataTable() {
                 this.TableName = "v_specParticolari";
@@ -962,18 +832,8 @@ namespace IxlaTor {
                 this.Columns.Add("Figura", typeof(string));
             }
             
-            public v_specParticolariRow this[int index] {
-                get {
-                    return ((v_specParticolariRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_specParticolariRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_specParticolariRow);
             }
         }
         
@@ -1035,7 +895,7 @@ namespace IxlaTor {
         /// <summary>
         ///Workstations and their label printer.
         ///</summary>
-        public partial class ElencoPostazioniDataTable : global::System.Data.TypedTableBase<ElencoPostazioniRow> {
+        public partial class ElencoPostazioniDataTable : typedTable<ElencoPostazioniRow> {
             
             public ElencoPostazioniDataTable() {
                 this.TableName = "ElencoPostazioni";
@@ -1043,18 +903,8 @@ namespace IxlaTor {
                 this.Columns.Add("stampante", typeof(string));
             }
             
-            public ElencoPostazioniRow this[int index] {
-                get {
-                    return ((ElencoPostazioniRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ElencoPostazioniRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(ElencoPostazioniRow);
             }
         }
         

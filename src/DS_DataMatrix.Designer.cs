@@ -8,7 +8,7 @@ namespace IxlaTor {
     ///</summary>
     public partial class DS_DataMatrix : global::System.Data.DataSet {
         
-        public partial class ElencoDataMatrixDataTable : global::System.Data.TypedTableBase<ElencoDataMatrixRow> {
+        public partial class ElencoDataMatrixDataTable : typedTable<ElencoDataMatrixRow> {
             
             public ElencoDataMatrixDataTable() {
                 this.TableName = "ElencoDataMatrix";
@@ -16,18 +16,8 @@ namespace IxlaTor {
                 this.Columns.Add("CodGitterbox", typeof(string));
             }
             
-            public ElencoDataMatrixRow this[int index] {
-                get {
-                    return ((ElencoDataMatrixRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ElencoDataMatrixRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(ElencoDataMatrixRow);
             }
         }
         
@@ -53,7 +43,7 @@ namespace IxlaTor {
         /// <summary>
         ///Original gitterbox of a data matrix moved to another one.
         ///</summary>
-        public partial class v_trasfDataMatrixDataTable : global::System.Data.TypedTableBase<v_trasfDataMatrixRow> {
+        public partial class v_trasfDataMatrixDataTable : typedTable<v_trasfDataMatrixRow> {
             
             public v_trasfDataMatrixDataTable() {
                 this.TableName = "v_trasfDataMatrix";
@@ -61,18 +51,8 @@ namespace IxlaTor {
                 this.Columns.Add("CodGitterbox", typeof(string));
             }
             
-            public v_trasfDataMatrixRow this[int index] {
-                get {
-                    return ((v_trasfDataMatrixRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_trasfDataMatrixRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_trasfDataMatrixRow);
             }
         }
         

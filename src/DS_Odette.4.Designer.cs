@@ -89,25 +89,15 @@ namespace IxlaTor {
         /// <summary>
         ///Result of stp_OdetteStatoCreate: how many Odette labels a pick list has.
         ///</summary>
-        public partial class stp_OdetteStatoCreateDataTable : global::System.Data.TypedTableBase<stp_OdetteStatoCreateRow> {
+        public partial class stp_OdetteStatoCreateDataTable : typedTable<stp_OdetteStatoCreateRow> {
             
             public stp_OdetteStatoCreateDataTable() {
                 this.TableName = "stp_OdetteStatoCreate";
                 this.Columns.Add("OdetteCreate", typeof(int));
             }
             
-            public stp_OdetteStatoCreateRow this[int index] {
-                get {
-                    return ((stp_OdetteStatoCreateRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new stp_OdetteStatoCreateRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(stp_OdetteStatoCreateRow);
             }
         }
         

@@ -11,7 +11,7 @@ namespace IxlaTor {
         /// <summary>
         ///Transitions: target position and block of an event from a position.
         ///</summary>
-        public partial class TabTranPosizEventiDataTable : global::System.Data.TypedTableBase<TabTranPosizEventiRow> {
+        public partial class TabTranPosizEventiDataTable : typedTable<TabTranPosizEventiRow> {
             
             public TabTranPosizEventiDataTable() {
                 this.TableName = "TabTranPosizEventi";
@@ -21,18 +21,8 @@ namespace IxlaTor {
                 this.Columns.Add("IdxBloccoTo", typeof(int));
             }
             
-            public TabTranPosizEventiRow this[int index] {
-                get {
-                    return ((TabTranPosizEventiRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TabTranPosizEventiRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(TabTranPosizEventiRow);
             }
         }
         

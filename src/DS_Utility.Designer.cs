@@ -11,24 +11,14 @@ namespace IxlaTor {
         /// <summary>
         ///Containers of a part, for the selection pages.
         ///</summary>
-        public partial class v_selUdcByPartDataTable : global::System.Data.TypedTableBase<v_selUdcByPartRow> {
+        public partial class v_selUdcByPartDataTable : typedTable<v_selUdcByPartRow> {
             
             public v_selUdcByPartDataTable() {
                 this.TableName = "v_selUdcByPart";
             }
             
-            public v_selUdcByPartRow this[int index] {
-                get {
-                    return ((v_selUdcByPartRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_selUdcByPartRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_selUdcByPartRow);
             }
         }
         
@@ -39,24 +29,14 @@ namespace IxlaTor {
             }
         }
         
-        public partial class v_selParticolariDataTable : global::System.Data.TypedTableBase<v_selParticolariRow> {
+        public partial class v_selParticolariDataTable : typedTable<v_selParticolariRow> {
             
             public v_selParticolariDataTable() {
                 this.TableName = "v_selParticolari";
             }
             
-            public v_selParticolariRow this[int index] {
-                get {
-                    return ((v_selParticolariRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_selParticolariRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_selParticolariRow);
             }
         }
         
@@ -67,7 +47,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class v_selOperatoriDataTable : global::System.Data.TypedTableBase<v_selOperatoriRow> {
+        public partial class v_selOperatoriDataTable : typedTable<v_selOperatoriRow> {
             
             public v_selOperatoriDataTable() {
                 this.TableName = "v_selOperatori";
@@ -76,18 +56,8 @@ namespace IxlaTor {
                 this.Columns.Add("Nome", typeof(string));
             }
             
-            public v_selOperatoriRow this[int index] {
-                get {
-                    return ((v_selOperatoriRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new v_selOperatoriRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(v_selOperatoriRow);
             }
         }
         
@@ -116,7 +86,7 @@ namespace IxlaTor {
             }
         }
         
-        public partial class ConfigDataTable : global::System.Data.TypedTableBase<ConfigRow> {
+        public partial class ConfigDataTable : typedTable<ConfigRow> {
             
             public ConfigDataTable() {
                 this.TableName = "Config";
@@ -124,18 +94,8 @@ namespace IxlaTor {
                 this.Columns.Add("valore", typeof(string));
             }
             
-            public ConfigRow this[int index] {
-                get {
-                    return ((ConfigRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConfigRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(ConfigRow);
             }
         }
         

@@ -11,7 +11,7 @@ namespace IxlaTor {
         /// <summary>
         ///Print jobs waiting their turn (Stato 0 open, 1 printed, -1 failed, -2 abandoned).
         ///</summary>
-        public partial class PrintJobQueueDataTable : global::System.Data.TypedTableBase<PrintJobQueueRow> {
+        public partial class PrintJobQueueDataTable : typedTable<PrintJobQueueRow> {
             
             public PrintJobQueueDataTable() {
                 this.TableName = "PrintJobQueue";
@@ -19,18 +19,8 @@ namespace IxlaTor {
                 this.Columns.Add("UDC", typeof(string));
             }
             
-            public PrintJobQueueRow this[int index] {
-                get {
-                    return ((PrintJobQueueRow)(this.Rows[index]));
-                }
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PrintJobQueueRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(PrintJobQueueRow);
             }
         }
         

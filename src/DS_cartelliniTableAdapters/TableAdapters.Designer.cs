@@ -4,559 +4,144 @@ namespace IxlaTor.DS_cartelliniTableAdapters {
     
     
     /// <summary>
-    ///Label data of one container.
+    ///Label data of one container, from the procedure named as the adapter.
     ///</summary>
-    public partial class stp_prtCartByUDCTableAdapter : global::System.ComponentModel.Component {
+    public abstract class stp_prtCartTableAdapter : tableAdapterBase {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
+        private readonly string procedure;
         
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
+        protected stp_prtCartTableAdapter(string procedure) {
+            this.procedure = procedure;
         }
         
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
+        protected override global::MySqlConnector.MySqlCommand[] InitCommandCollection() {
+            return new global::MySqlConnector.MySqlCommand[] {
+                    command(this.Connection, "CALL " + this.procedure + "(@UDC)", "UDC")};
         }
         
         public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartByUDC"), UDC);
+            return fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable(this.procedure), UDC);
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartAnimeByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartAnimeByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartAnimeByUDC"), UDC);
+        public stp_prtCartByUDCTableAdapter() : 
+                base("stp_prtCartByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartFinitiByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartAnimeByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartFinitiByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartFinitiByUDC"), UDC);
+        public stp_prtCartAnimeByUDCTableAdapter() : 
+                base("stp_prtCartAnimeByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartFinitiByUDC_SPTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartFinitiByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartFinitiByUDC_SP(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartFinitiByUDC_SP"), UDC);
+        public stp_prtCartFinitiByUDCTableAdapter() : 
+                base("stp_prtCartFinitiByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartFusiByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartFinitiByUDC_SPTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartFusiByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartFusiByUDC"), UDC);
+        public stp_prtCartFinitiByUDC_SPTableAdapter() : 
+                base("stp_prtCartFinitiByUDC_SP") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartLiquidi_F10ByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartFusiByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartLiquidi_F10ByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartLiquidi_F10ByUDC"), UDC);
+        public stp_prtCartFusiByUDCTableAdapter() : 
+                base("stp_prtCartFusiByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartLiquidi_F18ByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartLiquidi_F10ByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartLiquidi_F18ByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartLiquidi_F18ByUDC"), UDC);
+        public stp_prtCartLiquidi_F10ByUDCTableAdapter() : 
+                base("stp_prtCartLiquidi_F10ByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartMatPrimaByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartLiquidi_F18ByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartMatPrimaByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartMatPrimaByUDC"), UDC);
+        public stp_prtCartLiquidi_F18ByUDCTableAdapter() : 
+                base("stp_prtCartLiquidi_F18ByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartSterratiByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartMatPrimaByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartSterratiByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartSterratiByUDC"), UDC);
+        public stp_prtCartMatPrimaByUDCTableAdapter() : 
+                base("stp_prtCartMatPrimaByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartTrattatiByUDCTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartSterratiByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartTrattatiByUDC(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartTrattatiByUDC"), UDC);
+        public stp_prtCartSterratiByUDCTableAdapter() : 
+                base("stp_prtCartSterratiByUDC") {
         }
     }
     
-    /// <summary>
-    ///Label data of one container.
-    ///</summary>
-    public partial class stp_prtCartALTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartTrattatiByUDCTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
-        }
-        
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "CALL stp_prtCartAL(@UDC)", "UDC")};
-                }
-                return this._commandCollection;
-            }
-        }
-        
-        public virtual global::System.Data.DataTable GetData(string UDC) {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[0], new global::System.Data.DataTable("stp_prtCartAL"), UDC);
+        public stp_prtCartTrattatiByUDCTableAdapter() : 
+                base("stp_prtCartTrattatiByUDC") {
         }
     }
     
-    public partial class PrintJobQueueTableAdapter : global::System.ComponentModel.Component {
+    public partial class stp_prtCartALTableAdapter : stp_prtCartTableAdapter {
         
-        private global::MySqlConnector.MySqlDataAdapter _adapter;
-        
-        private global::MySqlConnector.MySqlCommand[] _commandCollection;
-        
-        protected internal global::MySqlConnector.MySqlDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this._adapter = new global::MySqlConnector.MySqlDataAdapter();
-                }
-                return this._adapter;
-            }
+        public stp_prtCartALTableAdapter() : 
+                base("stp_prtCartAL") {
         }
+    }
+    
+    public partial class PrintJobQueueTableAdapter : tableAdapterBase {
         
-        private global::MySqlConnector.MySqlConnection _connection;
-        
-        internal global::MySqlConnector.MySqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = new global::MySqlConnector.MySqlConnection(global::SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
-                }
-                return this._connection;
-            }
-        }
-        
-        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = new global::MySqlConnector.MySqlCommand[] {
-                            adapterUtils.command(this.Connection, "INSERT INTO PrintJobQueue (TipoCartellino, UDC, Stampante, DataIns, LastTry, Stato) VALUES (@TipoCartellino, @UDC, @Stampante, NOW(3), NOW(3), 0)", "TipoCartellino", "UDC", "Stampante"),
-                            adapterUtils.command(this.Connection, "SELECT * FROM PrintJobQueue WHERE Stato = 0 ORDER BY IdxPrintJob LIMIT 1"),
-                            adapterUtils.command(this.Connection, "UPDATE PrintJobQueue SET Stato = -2 WHERE Stato = 0 AND LastTry < @LastTry", "LastTry"),
-                            adapterUtils.command(this.Connection, "UPDATE PrintJobQueue SET LastTry = NOW(3) WHERE UDC = @UDC AND Stato = 0", "UDC"),
-                            adapterUtils.command(this.Connection, "UPDATE PrintJobQueue SET Stato = @Stato WHERE IdxPrintJob = @IdxPrintJob", "IdxPrintJob", "Stato")};
-                }
-                return this._commandCollection;
-            }
+        protected override global::MySqlConnector.MySqlCommand[] InitCommandCollection() {
+            return new global::MySqlConnector.MySqlCommand[] {
+                    command(this.Connection, "INSERT INTO PrintJobQueue (TipoCartellino, UDC, Stampante, DataIns, LastTry, Stato) VALUES (@TipoCartellino, @UDC, @Stampante, NOW(3), NOW(3), 0)", "TipoCartellino", "UDC", "Stampante"),
+                    command(this.Connection, "SELECT * FROM PrintJobQueue WHERE Stato = 0 ORDER BY IdxPrintJob LIMIT 1"),
+                    command(this.Connection, "UPDATE PrintJobQueue SET Stato = -2 WHERE Stato = 0 AND LastTry < @LastTry", "LastTry"),
+                    command(this.Connection, "UPDATE PrintJobQueue SET LastTry = NOW(3) WHERE UDC = @UDC AND Stato = 0", "UDC"),
+                    command(this.Connection, "UPDATE PrintJobQueue SET Stato = @Stato WHERE IdxPrintJob = @IdxPrintJob", "IdxPrintJob", "Stato")};
         }
         
         /// <summary>
         /// Queues a print job
         /// </summary>
         public virtual int insertQuery(string TipoCartellino, string UDC, string Stampante) {
-            return adapterUtils.execute(this.CommandCollection[0], TipoCartellino, UDC, Stampante);
+            return execute(this.CommandCollection[0], TipoCartellino, UDC, Stampante);
         }
         
         /// <summary>
         /// The oldest open job
         /// </summary>
         public virtual DS_cartellini.PrintJobQueueDataTable getNext() {
-            return adapterUtils.fill(this.Adapter, this.CommandCollection[1], new DS_cartellini.PrintJobQueueDataTable());
+            return fill(this.Adapter, this.CommandCollection[1], new DS_cartellini.PrintJobQueueDataTable());
         }
         
         /// <summary>
         /// Closes the open jobs not tried since the time given
         /// </summary>
         public virtual int chiudiZoombie(global::System.Nullable<global::System.DateTime> LastTry) {
-            return adapterUtils.execute(this.CommandCollection[2], LastTry);
+            return execute(this.CommandCollection[2], LastTry);
         }
         
         /// <summary>
         /// Marks the open job of a container as still waiting
         /// </summary>
         public virtual int updateLastTry(string UDC) {
-            return adapterUtils.execute(this.CommandCollection[3], UDC);
+            return execute(this.CommandCollection[3], UDC);
         }
         
         public virtual int updateStato(global::System.Nullable<int> IdxPrintJob, global::System.Nullable<int> Stato) {
-            return adapterUtils.execute(this.CommandCollection[4], IdxPrintJob, Stato);
+            return execute(this.CommandCollection[4], IdxPrintJob, Stato);
         }
     }
 }

@@ -30,16 +30,11 @@ namespace Microsoft.Reporting.WinForms
         /// </summary>
         public void Render(string format, string deviceInfo, CreateStreamCallback createStream, out Warning[] warnings)
         {
-            if (createStream == null)
-                throw new ArgumentNullException(nameof(createStream));
-
             bool pdf = string.Equals(format, "PDF", StringComparison.OrdinalIgnoreCase);
             bool image = string.Equals(format, "Image", StringComparison.OrdinalIgnoreCase);
             if (!pdf && !image)
                 throw new NotSupportedException("Rendering format '" + format + "' is not supported.");
 
-            if (string.IsNullOrEmpty(ReportPath))
-                throw new InvalidOperationException("The report definition has not been specified (ReportPath is not set).");
             // Opened as a file stream (a missing file throws FileNotFoundException), so the callers'
             // backslash paths resolve under MONO_IOMAP.
             XDocument layout;

@@ -5,11 +5,61 @@ using System.Data;
 namespace IxlaTor
 {
     /// <summary>
-    /// Commands of the table adapters, laid out as the generated ones: parameter 0 is the return
-    /// value, the query's own parameters follow from 1 in the order of the method's arguments.
+    /// What the table adapters share, as the generated ones hold it: the data adapter, the
+    /// connection (CYVEVOConnectionString, which DataProxy and the others set again) and the
+    /// commands of the queries. A command's parameter 0 is the return value; the query's own
+    /// parameters follow from 1 in the order of the method's arguments.
     /// </summary>
-    internal static class adapterUtils
+    public abstract class tableAdapterBase : System.ComponentModel.Component
     {
+        private MySqlDataAdapter _adapter;
+        private MySqlConnection _connection;
+        private MySqlCommand[] _commandCollection;
+
+        protected internal MySqlDataAdapter Adapter
+        {
+            get
+            {
+                if ((this._adapter == null))
+                {
+                    this._adapter = new MySqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal MySqlConnection Connection
+        {
+            get
+            {
+                if ((this._connection == null))
+                {
+                    this._connection = new MySqlConnection(SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString"));
+                }
+                return this._connection;
+            }
+        }
+
+        protected MySqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((this._commandCollection == null))
+                {
+                    this._commandCollection = this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        /// <summary>
+        /// The commands of the adapter's queries, in the order its methods use them
+        /// </summary>
+        protected virtual MySqlCommand[] InitCommandCollection()
+        {
+            return new MySqlCommand[0];
+        }
+
         /// <summary>
         /// Text command on the adapter's connection (CALL of a procedure or a plain select)
         /// </summary>
