@@ -104,8 +104,10 @@ CREATE VIEW v_specParticolari AS
     FROM AnagParticolari p LEFT JOIN AnagClienti c ON c.CodCliente = p.CodCliente;
 CREATE VIEW v_selParticolari AS
     SELECT Particolare AS value, Tipo AS tipo, DescParticolare FROM AnagParticolari;
+-- one row per badge code (its names from the first site it stands in): utils keys names by badge
 CREATE VIEW v_selOperatori AS
-    SELECT CodSoggetto, Cognome, Nome FROM AnagOperatori;
+    SELECT o.CodSoggetto, o.Cognome, o.Nome FROM AnagOperatori o
+    WHERE o.CodCS = (SELECT MIN(CodCS) FROM AnagOperatori WHERE CodSoggetto = o.CodSoggetto);
 
 -- warehouse: cells, containers (UDC), pick lists
 CREATE TABLE Celle (

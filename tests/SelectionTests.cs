@@ -55,7 +55,7 @@ namespace IxlaTor.Tests
         {
             Db.exec("DELETE FROM AnagOperatori WHERE CodSoggetto = 'B-OPE'");
             utils.obj.resetElOperatori();
-            Db.exec("INSERT INTO AnagOperatori (CodCS, CodSoggetto, Cognome, Nome) VALUES ('01', 'B-OPE', 'Neri', 'Paola')");
+            Db.exec("INSERT INTO AnagOperatori (CodCS, CodSoggetto, Cognome, Nome) VALUES ('01', 'B-OPE', 'Neri', 'Paola'), ('02', 'B-OPE', 'Neri', 'Paola')");
 
             Assert.Equal("n.d.", utils.obj.getOperatoreByCod("B-OPE"));
             utils.obj.resetElOperatori();
