@@ -59,8 +59,6 @@ namespace IxlaTor
         /// <returns></returns>
         protected bool caricaEtichetteLinguaPerOdette(string UDC, string lingua)
         {
-            // answ is never set to true, so callers always get false even after a successful
-            // update.
             bool answ = false;
             // effettua calcoli e update nella tabella etichette magazzino.
             if (taOdette.getByUdc(UDC).Rows.Count > 0)
@@ -85,6 +83,7 @@ namespace IxlaTor
 
                 //run update
                 taOdette.updateLingua(UDC, labl1_1, labl2_1, labl3_1, labl4_1, labl5_1, labl6_1, labl7_1, labl8_1, labl9_1, labl10_1, labl11_1_1, labl11_2_1, labl12_1, labl13_1, labl14_1, labl15_1, labl16_1);
+                answ = true;
             }
             else
             {
@@ -105,13 +104,13 @@ namespace IxlaTor
             try
             {
                 // Set to true before the call so that true is what gets written as the state; if
-                // setStato throws, the empty catch still returns true.
+                // setStato throws, the catch returns false.
                 answ = true;
                 taOdette.setStato(UDC, answ);
             }
             catch
             {
-
+                answ = false;
             }
             return answ;
         }
@@ -304,10 +303,9 @@ namespace IxlaTor
                 msg = String.Format("Tentativo di generazione etichette odette da bolla inesistente/già impiegata: codice {0} del {1}", numBolla, dataBolla);
                 logger.lg.scriviLog(msg, tipoLog.ERRORE);
             }
-            // Success means every pick-list row got an upsert. If the totals check fails, conta
-            // stays 0, so this is true only when totUdc is also 0, which cannot reach the loop; in
-            // practice true only after a full loop.
-            if (totUdc == conta)
+            // Success means every pick-list row got an upsert; a pick list without rows creates
+            // nothing and fails.
+            if (totUdc > 0 && totUdc == conta)
             {
                 answ = true;
             }

@@ -93,8 +93,10 @@ public class reportPrinter
     {
         // Each PrintPage call consumes one stream in list order; the stream must be at position 0,
         // which Export sets.
-        Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
-        ev.Graphics.DrawImage(pageImage, ev.PageBounds);
+        using (Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]))
+        {
+            ev.Graphics.DrawImage(pageImage, ev.PageBounds);
+        }
 
         m_currentPageIndex++;
         // Asks the printer for another page until every rendered stream has been drawn.
@@ -113,12 +115,11 @@ public class reportPrinter
 
         PrintDocument printDoc = new PrintDocument();
         printDoc.PrinterSettings.PrinterName = printerName;
-        // An unknown or unreachable printer name is only logged here; the caller still treats the
-        // print as sent.
+        // An invalid printer name is logged and thrown, so printAndLog reports the print as failed.
         if (!printDoc.PrinterSettings.IsValid)
         {
             logger.lg.scriviLog(string.Format("Impostazioni non valide per la stampante \"{0}\".", printerName), tipoLog.Error);
-            return;
+            throw new InvalidPrinterException(printDoc.PrinterSettings);
         }
         printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
         printDoc.Print();
@@ -350,12 +351,19 @@ public class reportPrinter
     /// <param name="deviceInfo"></param>
     private void doEmfPrint(string printerName, LocalReport report, string deviceInfo)
     {
-        // Exporting and Printing
-        Export(report, deviceInfo);
-        // Reset after Export and before Print so a previous run's page index never carries over.
-        m_currentPageIndex = 0;
-        Print(printerName);
-        Dispose();
+        try
+        {
+            // Exporting and Printing
+            Export(report, deviceInfo);
+            // Reset after Export and before Print so a previous run's page index never carries over.
+            m_currentPageIndex = 0;
+            Print(printerName);
+        }
+        finally
+        {
+            // The page streams are closed also when rendering or printing throws.
+            Dispose();
+        }
     }
 
     /// <summary>
@@ -365,10 +373,16 @@ public class reportPrinter
     /// <param name="deviceInfo"></param>
     private void doLocalPdfPrint(LocalReport report, string deviceInfo)
     {
-        ExportPDF(report, deviceInfo);
-        // The PDF streams are only written to disk; closing them in Dispose finishes the files.
-        m_currentPageIndex = 0;
-        Dispose();
+        try
+        {
+            ExportPDF(report, deviceInfo);
+            // The PDF streams are only written to disk; closing them in Dispose finishes the files.
+            m_currentPageIndex = 0;
+        }
+        finally
+        {
+            Dispose();
+        }
     }
 
     /// <summary>
@@ -400,25 +414,26 @@ public class reportPrinter
                 chiaveTestCoda = "ND";
             }
 
-            // Queue entries older than zombieMsTime are closed so an abandoned job cannot block
-            // the head of the queue forever.
-            DataProxy.obj.taPJQ.chiudiZoombie((DateTime?)DateTime.Now.AddMilliseconds(-memLayer.ML.confReadInt("zombieMsTime")));
-
-
             Random randomGen = new Random();
             int nextwait = 200;
             // Waiting is keyed on the UDC, so two pending jobs for the same UDC would both see
-            // their turn. If this job never reaches the head, the loop never ends. If getNext
-            // comes back empty, the loop throws.
+            // their turn.
             while (chiaveTestCoda != UDC)
             {
                 // Marks the job as still alive so chiaveZoombie does not close it while it waits.
                 DataProxy.obj.taPJQ.updateLastTry(UDC);
+                // Queue entries older than zombieMsTime are closed on every pass, so a job abandoned
+                // while this one waits cannot block the head of the queue forever.
+                DataProxy.obj.taPJQ.chiudiZoombie((DateTime?)DateTime.Now.AddMilliseconds(-memLayer.ML.confReadInt("zombieMsTime")));
                 // A random wait between minWait and maxWait keeps terminals from polling in
                 // lockstep. minWait must not be greater than maxWait.
                 nextwait = randomGen.Next(memLayer.ML.confReadInt("minWait"), memLayer.ML.confReadInt("maxWait"));
                 Thread.Sleep(nextwait);
-                chiaveTestCoda = DataProxy.obj.taPJQ.getNext()[0].UDC;
+                DS_cartellini.PrintJobQueueDataTable dtCoda = DataProxy.obj.taPJQ.getNext();
+                // An empty queue means this job was closed as abandoned too: it is not printed.
+                if (dtCoda.Rows.Count == 0)
+                    return false;
+                chiaveTestCoda = dtCoda[0].UDC;
             }
             // Keeps the queue record id so the outcome can be written back to that job.
             idxRecord = (int)DataProxy.obj.taPJQ.getNext()[0].IdxPrintJob;

@@ -66,6 +66,8 @@ namespace IxlaTor.Tests
             Assert.Contains("il num di pezzi non corrisponde", ML.StringSessionObj("errCreazOdette"));
             Assert.Equal(0, Odette.mgr.taOdette.getByCodLista("K-OD3").Count);
             Assert.False(Odette.mgr.listaHasOdette("K-OD3"));
+            // a pick list without rows creates nothing
+            Assert.False(Odette.mgr.creaOdetteByBollaPackList("K-OD-NONE", "MG", "A", 700003, dataBolla, "P-ODETTE", "it"));
         }
 
         [Fact]

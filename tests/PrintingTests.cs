@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace IxlaTor.Tests
@@ -77,18 +78,22 @@ namespace IxlaTor.Tests
         }
 
         [Fact]
-        public void stampaCartellino_throughTheQueue_closesAbandonedJobsAndEndsWithState1()
+        public async Task stampaCartellino_throughTheQueue_closesAbandonedJobsAndEndsWithState1()
         {
             container("U-PRT3");
             Db.exec("DELETE FROM PrintJobQueue");
             Db.exec("INSERT INTO PrintJobQueue (TipoCartellino, UDC, Stampante, DataIns, LastTry, Stato) VALUES ('cartWip', 'U-PRT-OLD', 'LabelPrinter', NOW() - INTERVAL 1 HOUR, NOW() - INTERVAL 1 HOUR, 0)");
+            // the job of a terminal that stops just now, abandoned only while this one waits
+            Db.exec("INSERT INTO PrintJobQueue (TipoCartellino, UDC, Stampante, DataIns, LastTry, Stato) VALUES ('cartWip', 'U-PRT-GONE', 'LabelPrinter', NOW(), NOW(), 0)");
 
-            object answ = OtherConfig.run(() => AppDomain.CurrentDomain.SetData("answ",
-                reportPrinter.obj.stampaCartellino(tipoCartellino.cartWip, "U-PRT3", "LabelPrinter")), "enableQueue", "true");
+            Task<object> run = Task.Run(() => OtherConfig.run(() => AppDomain.CurrentDomain.SetData("answ",
+                reportPrinter.obj.stampaCartellino(tipoCartellino.cartWip, "U-PRT3", "LabelPrinter")), "enableQueue", "true", "zombieMsTime", "5000"));
 
-            Assert.Equal(true, answ);
+            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(30))));
+            Assert.Equal(true, await run);
             Assert.Equal(1, Db.scalar("SELECT Stato FROM PrintJobQueue WHERE UDC = 'U-PRT3'"));
             Assert.Equal(-2, Db.scalar("SELECT Stato FROM PrintJobQueue WHERE UDC = 'U-PRT-OLD'"));
+            Assert.Equal(-2, Db.scalar("SELECT Stato FROM PrintJobQueue WHERE UDC = 'U-PRT-GONE'"));
         }
 
         [Fact]
