@@ -64,10 +64,10 @@ namespace IxlaTor {
             private global::System.Data.DataColumn columnEESPMD, columnPELDB, columnQTCNS, columnECLAQP, columnEPNETT, columnFCDI01;
             private global::System.Data.DataColumn columnOCDODM;
             
-            private BORI202JRowChangeEventHandler lz;
-            private BORI202JRowChangeEventHandler ma;
-            private BORI202JRowChangeEventHandler mb;
-            private BORI202JRowChangeEventHandler mc;
+            private BORI202JRowChangeEventHandler bORI202JRowChanging;
+            private BORI202JRowChangeEventHandler bORI202JRowChanged;
+            private BORI202JRowChangeEventHandler bORI202JRowDeleting;
+            private BORI202JRowChangeEventHandler bORI202JRowDeleted;
             
             public BORI202JDataTable() {
                 this.TableName = "BORI202J";
@@ -78,10 +78,10 @@ namespace IxlaTor {
             
             public event BORI202JRowChangeEventHandler BORI202JRowChanging {
                 add {
-                    this.lz += value;
+                    this.bORI202JRowChanging += value;
                 }
                 remove {
-                    this.lz -= value;
+                    this.bORI202JRowChanging -= value;
                 }
             }
         }

@@ -15,30 +15,30 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event BORI202JRowChangeEventHandler BORI202JRowChanged {
                 add {
-                    this.ma += value;
+                    this.bORI202JRowChanged += value;
                 }
                 remove {
-                    this.ma -= value;
+                    this.bORI202JRowChanged -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event BORI202JRowChangeEventHandler BORI202JRowDeleting {
                 add {
-                    this.mb += value;
+                    this.bORI202JRowDeleting += value;
                 }
                 remove {
-                    this.mb -= value;
+                    this.bORI202JRowDeleting -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event BORI202JRowChangeEventHandler BORI202JRowDeleted {
                 add {
-                    this.mc += value;
+                    this.bORI202JRowDeleted += value;
                 }
                 remove {
-                    this.mc -= value;
+                    this.bORI202JRowDeleted -= value;
                 }
             }
 
@@ -337,8 +337,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ma != null)) {
-                    this.ma(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
+                if ((this.bORI202JRowChanged != null)) {
+                    this.bORI202JRowChanged(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
                 }
             }
             
@@ -346,8 +346,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lz != null)) {
-                    this.lz(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
+                if ((this.bORI202JRowChanging != null)) {
+                    this.bORI202JRowChanging(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
                 }
             }
             
@@ -355,8 +355,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.mc != null)) {
-                    this.mc(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
+                if ((this.bORI202JRowDeleted != null)) {
+                    this.bORI202JRowDeleted(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
                 }
             }
             
@@ -364,8 +364,8 @@ namespace IxlaTor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mb != null)) {
-                    this.mb(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
+                if ((this.bORI202JRowDeleting != null)) {
+                    this.bORI202JRowDeleting(this, new BORI202JRowChangeEvent(((BORI202JRow)(e.Row)), e.Action));
                 }
             }
             
