@@ -56,18 +56,18 @@ namespace IxlaTor
         /// </summary>
         protected virtual void setupConnectionStringBase()
         {
-            string demoConnectionString = SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString");
-            this.taElencoDM.Connection.ConnectionString = demoConnectionString;
-            this.taDtMtxOrig.Connection.ConnectionString = demoConnectionString;
-            this.taVerifica.Connection.ConnectionString = demoConnectionString;
-            this.taDecode.Connection.ConnectionString = demoConnectionString;
-            this.taConteggio.Connection.ConnectionString = demoConnectionString;
-            this.taDtxAcq.Connection.ConnectionString = demoConnectionString;
-            this.taDtx2UDC.Connection.ConnectionString = demoConnectionString;
-            this.taFirstLastUdc.Connection.ConnectionString = demoConnectionString;
-            this.taDtxAvailFree.Connection.ConnectionString = demoConnectionString;
-            this.taDtxBlocked.Connection.ConnectionString = demoConnectionString;
-            this.taAtt2Dtx.Connection.ConnectionString = demoConnectionString;
+            string connectionString = SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString");
+            this.taElencoDM.Connection.ConnectionString = connectionString;
+            this.taDtMtxOrig.Connection.ConnectionString = connectionString;
+            this.taVerifica.Connection.ConnectionString = connectionString;
+            this.taDecode.Connection.ConnectionString = connectionString;
+            this.taConteggio.Connection.ConnectionString = connectionString;
+            this.taDtxAcq.Connection.ConnectionString = connectionString;
+            this.taDtx2UDC.Connection.ConnectionString = connectionString;
+            this.taFirstLastUdc.Connection.ConnectionString = connectionString;
+            this.taDtxAvailFree.Connection.ConnectionString = connectionString;
+            this.taDtxBlocked.Connection.ConnectionString = connectionString;
+            this.taAtt2Dtx.Connection.ConnectionString = connectionString;
         }
 
         protected DataMatrix()

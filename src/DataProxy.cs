@@ -105,40 +105,40 @@ namespace IxlaTor
         {
             // Read once, when the singleton is built. A later change to the configured value does
             // not reach these adapters unless the connection strings are set again.
-            string demoConnectionString = SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString");
+            string connectionString = SteamWare.memLayer.ML.confReadString("CYVEVOConnectionString");
             // Each generated adapter has its own Connection object, so each one must get the
             // string separately. An adapter left out would fall back to the connection string
             // compiled into its dataset.
-            this.taAnagImp.Connection.ConnectionString = demoConnectionString;
-            this.taAnagBil.Connection.ConnectionString = demoConnectionString;
-            this.taCartellini.Connection.ConnectionString = demoConnectionString;
-            this.taTipoDich.Connection.ConnectionString = demoConnectionString;
-            this.taStatiProd.Connection.ConnectionString = demoConnectionString;
-            this.taAnagImballi.Connection.ConnectionString = demoConnectionString;
-            this.taArtInProd.Connection.ConnectionString = demoConnectionString;
-            this.taRelazUDC.Connection.ConnectionString = demoConnectionString;
-            this.taAnagCS.Connection.ConnectionString = demoConnectionString;
-            this.taAnagClienti.Connection.ConnectionString = demoConnectionString;
-            this.taAnagOperatore.Connection.ConnectionString = demoConnectionString;
-            this.taAnagParticolari.Connection.ConnectionString = demoConnectionString;
-            this.taAnagFamiglie.Connection.ConnectionString = demoConnectionString;
-            this.taSogg2Oper.Connection.ConnectionString = demoConnectionString;
-            this.taSpecPart.Connection.ConnectionString = demoConnectionString;
-            this.taElPost.Connection.ConnectionString = demoConnectionString;
-            this.taRQN.Connection.ConnectionString = demoConnectionString;
+            this.taAnagImp.Connection.ConnectionString = connectionString;
+            this.taAnagBil.Connection.ConnectionString = connectionString;
+            this.taCartellini.Connection.ConnectionString = connectionString;
+            this.taTipoDich.Connection.ConnectionString = connectionString;
+            this.taStatiProd.Connection.ConnectionString = connectionString;
+            this.taAnagImballi.Connection.ConnectionString = connectionString;
+            this.taArtInProd.Connection.ConnectionString = connectionString;
+            this.taRelazUDC.Connection.ConnectionString = connectionString;
+            this.taAnagCS.Connection.ConnectionString = connectionString;
+            this.taAnagClienti.Connection.ConnectionString = connectionString;
+            this.taAnagOperatore.Connection.ConnectionString = connectionString;
+            this.taAnagParticolari.Connection.ConnectionString = connectionString;
+            this.taAnagFamiglie.Connection.ConnectionString = connectionString;
+            this.taSogg2Oper.Connection.ConnectionString = connectionString;
+            this.taSpecPart.Connection.ConnectionString = connectionString;
+            this.taElPost.Connection.ConnectionString = connectionString;
+            this.taRQN.Connection.ConnectionString = connectionString;
             // seconda parte
-            this.taPrtCart.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartAnime.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartFiniti.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartFinitiSP.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartFusi.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartLiqF10.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartLiqF18.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartMP.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartSterrati.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartTratt.Connection.ConnectionString = demoConnectionString;
-            this.taPrtCartAL.Connection.ConnectionString = demoConnectionString;
-            this.taPJQ.Connection.ConnectionString = demoConnectionString;
+            this.taPrtCart.Connection.ConnectionString = connectionString;
+            this.taPrtCartAnime.Connection.ConnectionString = connectionString;
+            this.taPrtCartFiniti.Connection.ConnectionString = connectionString;
+            this.taPrtCartFinitiSP.Connection.ConnectionString = connectionString;
+            this.taPrtCartFusi.Connection.ConnectionString = connectionString;
+            this.taPrtCartLiqF10.Connection.ConnectionString = connectionString;
+            this.taPrtCartLiqF18.Connection.ConnectionString = connectionString;
+            this.taPrtCartMP.Connection.ConnectionString = connectionString;
+            this.taPrtCartSterrati.Connection.ConnectionString = connectionString;
+            this.taPrtCartTratt.Connection.ConnectionString = connectionString;
+            this.taPrtCartAL.Connection.ConnectionString = connectionString;
+            this.taPJQ.Connection.ConnectionString = connectionString;
         }
 
         //costruttore privato (protetto)

@@ -171,7 +171,7 @@ namespace IxlaTor
                 // Loads the bill rows into the BORI202J table first; the count on the next line
                 // reads what this call just loaded.
                 taBORI.caricaDatiBolla(RaggMag, GrpBolla, numBolla.ToString(), dataBolla.ToString(), particolare);
-                count = taBORI.getByKeyFull(RaggMag, GrpBolla, Convert.ToDecimal(numBolla), Convert.ToDecimal(dataBolla), particolare).Rows.Count;
+                count = taBORI.getByKeyFull(RaggMag, GrpBolla, numBolla, dataBolla, particolare).Rows.Count;
                 // Any exception leaves answ false, so a database error looks the same as a missing
                 // bill.
                 answ = count >= 1;
@@ -205,7 +205,7 @@ namespace IxlaTor
             {
                 // SUM over no rows gives DBNull, and Convert.ToInt32 then throws; the catch turns
                 // that into 0. The same holds for the pieces total below.
-                answ = Convert.ToInt32(taBORI.getByKeyFull(RaggMag, GrpBolla, Convert.ToDecimal(numBolla), Convert.ToDecimal(dataBolla), particolare).Compute("SUM(NRC1B)", ""));
+                answ = Convert.ToInt32(taBORI.getByKeyFull(RaggMag, GrpBolla, numBolla, dataBolla, particolare).Compute("SUM(NRC1B)", ""));
             }
             catch
             {
@@ -226,7 +226,7 @@ namespace IxlaTor
             int answ = 0;
             try
             {
-                answ = Convert.ToInt32(taBORI.getByKeyFull(RaggMag, GrpBolla, Convert.ToDecimal(numBolla), Convert.ToDecimal(dataBolla), particolare).Compute("SUM(QTCNS)", ""));
+                answ = Convert.ToInt32(taBORI.getByKeyFull(RaggMag, GrpBolla, numBolla, dataBolla, particolare).Compute("SUM(QTCNS)", ""));
             }
             catch
             {

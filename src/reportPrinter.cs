@@ -407,7 +407,7 @@ public class reportPrinter
             {
                 // An empty queue makes the indexer throw; "ND" then means "not my turn" and the
                 // loop below keeps polling.
-                chiaveTestCoda = DataProxy.obj.taPJQ.getNext()[0].UDC; ;
+                chiaveTestCoda = DataProxy.obj.taPJQ.getNext()[0].UDC;
             }
             catch
             {
@@ -424,7 +424,7 @@ public class reportPrinter
                 DataProxy.obj.taPJQ.updateLastTry(UDC);
                 // Queue entries older than zombieMsTime are closed on every pass, so a job abandoned
                 // while this one waits cannot block the head of the queue forever.
-                DataProxy.obj.taPJQ.chiudiZoombie((DateTime?)DateTime.Now.AddMilliseconds(-memLayer.ML.confReadInt("zombieMsTime")));
+                DataProxy.obj.taPJQ.chiudiZoombie(DateTime.Now.AddMilliseconds(-memLayer.ML.confReadInt("zombieMsTime")));
                 // A random wait between minWait and maxWait keeps terminals from polling in
                 // lockstep. minWait must not be greater than maxWait.
                 nextwait = randomGen.Next(memLayer.ML.confReadInt("minWait"), memLayer.ML.confReadInt("maxWait"));
@@ -436,77 +436,77 @@ public class reportPrinter
                 chiaveTestCoda = dtCoda[0].UDC;
             }
             // Keeps the queue record id so the outcome can be written back to that job.
-            idxRecord = (int)DataProxy.obj.taPJQ.getNext()[0].IdxPrintJob;
+            idxRecord = DataProxy.obj.taPJQ.getNext()[0].IdxPrintJob;
         }
         string sName = ""; string sPageWidth = ""; string sPageHeight = "";
         string Margin = "";
         // Stabiliamo su che tipo report operiamo per prendere i parametri
 
         reportRichiesto report = reportRichiesto.CartellinoFusi;
-        // su is the suffix for the per-type config keys: printer, PageWidth, PageHeight and
+        // The suffix of the per-type config keys: printer, PageWidth, PageHeight and
         // Margin. Several label types share a suffix and so share printer settings.
-        string su = "";
+        string suffisso = "";
         // devInfoParam
         switch (cartellino)
         {
             case tipoCartellino.cartAL:
-                su = "CartAL";
+                suffisso = "CartAL";
                 report = reportRichiesto.CartellinoAL;
                 break;
             case tipoCartellino.cartALRX:
-                su = "CartAL";
+                suffisso = "CartAL";
                 report = reportRichiesto.CartellinoALRX;
                 break;
             case tipoCartellino.cartALTT:
-                su = "CartAL";
+                suffisso = "CartAL";
                 report = reportRichiesto.CartellinoALTT;
                 break;
             case tipoCartellino.cartAnime:
-                su = "CartAnime";
+                suffisso = "CartAnime";
                 report = reportRichiesto.CartellinoAnime;
                 break;
             case tipoCartellino.cartFiniti:
-                su = "CartFiniti";
+                suffisso = "CartFiniti";
                 report = reportRichiesto.CartellinoFiniti;
                 break;
             case tipoCartellino.cartFinitiSP:
-                su = "CartFiniti";
+                suffisso = "CartFiniti";
                 report = reportRichiesto.CartellinoFinitiSP;
                 break;
             case tipoCartellino.cartFusi:
-                su = "CartFusi";
+                suffisso = "CartFusi";
                 report = reportRichiesto.CartellinoFusi;
                 break;
             case tipoCartellino.cartLiquidiF10:
-                su = "CartLiquidiF10";
+                suffisso = "CartLiquidiF10";
                 report = reportRichiesto.CartellinoLiquidiF10;
                 break;
             case tipoCartellino.cartLiquidiF18:
-                su = "CartLiquidiF18";
+                suffisso = "CartLiquidiF18";
                 report = reportRichiesto.CartellinoLiquidiF18;
                 break;
             case tipoCartellino.cartMP:
-                su = "CartMP";
+                suffisso = "CartMP";
                 report = reportRichiesto.CartellinoMP;
                 break;
             case tipoCartellino.cartOdette:
-                su = "CartOdette";
+                suffisso = "CartOdette";
                 report = reportRichiesto.CartellinoOdette;
                 break;
             case tipoCartellino.cartSterr:
-                su = "CartSterr";
+                suffisso = "CartSterr";
                 report = reportRichiesto.CartellinoSterrati;
                 break;
             case tipoCartellino.cartTara:
-                su = "CartTara";
+                suffisso = "CartTara";
                 report = reportRichiesto.CartellinoTara;
                 break;
             case tipoCartellino.cartTratt:
-                su = "CartTratt";
+                suffisso = "CartTratt";
                 report = reportRichiesto.CartellinoTrattati;
                 break;
             case tipoCartellino.cartWip:
-                su = "CartWip";
+                suffisso = "CartWip";
                 report = reportRichiesto.CartellinoWIP;
                 break;
             default:
@@ -519,18 +519,18 @@ public class reportPrinter
         {
             // An empty printer name means the configured default printer for this label type is
             // used.
-            printerName = memLayer.ML.confReadString(string.Format("printer{0}", su));
+            printerName = memLayer.ML.confReadString(string.Format("printer{0}", suffisso));
         }
 
         // Setting Device Info OutputFormat
         sName = "EMF";
 
         // Se non specificati PageWidth e PageHeight vanno scritti nulla per mantenere impostazioni stampante
-        sPageWidth = memLayer.ML.confReadString(string.Format("PageWidth{0}", su));
-        sPageHeight = memLayer.ML.confReadString(string.Format("PageHeight{0}", su));
+        sPageWidth = memLayer.ML.confReadString(string.Format("PageWidth{0}", suffisso));
+        sPageHeight = memLayer.ML.confReadString(string.Format("PageHeight{0}", suffisso));
 
         // One margin value is used for all four sides.
-        Margin = memLayer.ML.confReadString(string.Format("Margin{0}", su));
+        Margin = memLayer.ML.confReadString(string.Format("Margin{0}", suffisso));
         // mappatura parametri del deviceInfo
         devInfoParam deviceInfoParam = new devInfoParam(sName, sPageHeight, sPageWidth, Margin, Margin, Margin, Margin);
 
@@ -544,11 +544,11 @@ public class reportPrinter
             {
                 // Job status 1 means the print was sent and -1 means it failed; either one removes
                 // the job from contention.
-                DataProxy.obj.taPJQ.updateStato((int?)idxRecord, (int?)1);
+                DataProxy.obj.taPJQ.updateStato(idxRecord, 1);
             }
             else
             {
-                DataProxy.obj.taPJQ.updateStato((int?)idxRecord, (int?)-1);
+                DataProxy.obj.taPJQ.updateStato(idxRecord, -1);
             }
         }
         return answ;
